@@ -1,5 +1,3 @@
-using Newtonsoft.Json;
-
 namespace MIRIVO.Cross.CommonDataLoader.SystemControl
 {
     /// <summary>
